@@ -21,7 +21,7 @@ namespace UnityEngine
     {
         public Transform transform = new();
         public bool activeSelf = true;
-        public void SetActive(bool value) { activeSelf = value; }
+        public void SetActive(bool value) => activeSelf = value;
     }
 
     public enum KeyCode { None, S }
