@@ -16,8 +16,8 @@ public partial class GenerateStimuli : MonoBehaviour
         // Ratio of each comparison sphere's viewer distance to the reference sphere's, recomputed
         // every frame. Example: blue at 6 units, red at 3 gives 2.0. A zero reference distance
         // divides by zero.
-        rad1 = 1.0f * blueDist1 / redDist;
-        rad2 = 1.0f * blueDist2 / redDist;
+        rad1 = blueDist1 / redDist;
+        rad2 = blueDist2 / redDist;
 
         // sPressed flips on each press, alternating hide and show.
         if (Input.GetKeyDown(KeyCode.S) && sPressed == false)
